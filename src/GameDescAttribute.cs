@@ -13,7 +13,7 @@ using System;
 /// continue
 /// break
 /// </summary>
-[AttributeUsage(AttributeTargets.Struct, AllowMultiple = true)]
+[AttributeUsage(AttributeTargets.Class, AllowMultiple = true)]
 public class GameDescAttribute : System.Attribute
 {
 
