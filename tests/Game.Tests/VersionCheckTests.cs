@@ -32,8 +32,8 @@ namespace Game.Tests
             EventListener.registerEvent(Events.GameVersionCheckEnd, end);
             try
             {
-                Manager();
-                Engine.RunUntil(() => server.Count("/AndroidVersion.php") > 0);
+                CConfigLoadManager m = Manager();
+                Assert.True(Engine.RunUntil(() => ended > 0 || m.objcheckversion.activeSelf));
                 Engine.Run(10);
             }
             finally
@@ -115,7 +115,7 @@ namespace Game.Tests
                 m.RetryReqConfig();
                 Engine.Run(25);
                 Assert.Equal(1, server.Count("/AndroidVersion.php"));
-                Assert.True(Engine.RunUntil(() => server.Count("/AndroidVersion.php") == 2, 200));
+                Assert.True(Engine.RunUntil(() => server.Count("/AndroidVersion.php") == 2));
 
                 m.ShowUpdateTip();
                 Assert.True(m.texObj.gameObject.activeSelf);
