@@ -41,9 +41,49 @@ namespace Game.Tests
             lock (log) return log.Exists(l => l.Contains(text));
         }
 
-        public T Add<T>(string name) where T : Component, new()
+        // The Lua main records every MainManager call and every call of the function Fn() gives.
+        const string Recorder = @"
+            calls = {}
+            local function record(name) return function(...) calls[#calls + 1] = table.pack(name, ...) end end
+            function Main() end
+            MainManager = setmetatable({}, {__index = function(t, name) return record(name) end})
+            function Fn() return record('fn') end
+            function Last() local c = calls[#calls] if c then return table.unpack(c, 1, c.n) end end
+            function Count() return #calls end";
+
+        // Starts Lua as the program does once the version check has passed.
+        public void StartLua()
         {
-            return new GameObject(name).AddComponent<T>();
+            Directory.CreateDirectory(Path.Combine(Application.dataPath, "Lua"));
+            File.WriteAllText(Path.Combine(Application.dataPath, "Lua", "Main.lua"), Recorder);
+            new GameObject("LuaManager").AddComponent<LuaManager>();
+            EventListener.dispatchEvent(Events.GameVersionCheckEnd, new object());
+        }
+
+        // The last call Lua got: its name, then its arguments.
+        public object[] Last()
+        {
+            return LuaManager.instance.CallFunction("Last");
+        }
+
+        public int Calls()
+        {
+            return Convert.ToInt32(LuaManager.instance.CallFunction("Count")[0]);
+        }
+
+        public LuaInterface.LuaFunction Fn()
+        {
+            return (LuaInterface.LuaFunction)LuaManager.instance.CallFunction("Fn")[0];
+        }
+
+        // A picture whose pixel (x, y) is (x, y, 0) modulo 256.
+        public static byte[] Picture(int width, int height)
+        {
+            Texture2D tex = new Texture2D(width, height);
+            Color32[] pixels = new Color32[width * height];
+            for (int i = 0; i < pixels.Length; i++) pixels[i] = new Color32((byte)(i % width), (byte)(i / width), 0, 255);
+            tex.SetPixels32(pixels);
+            return tex.EncodeToPNG();
         }
 
         public void Dispose()
