@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Net;
 using System.Net.Sockets;
+using System.Reflection;
 using System.Threading;
 using LuaFramework;
 using UnityEngine;
@@ -90,6 +91,8 @@ namespace Game.Tests
         {
             Engine.Reset();
             Application.logMessageReceived -= Logged;
+            // ShareManager never leaves the screenshot event; its destroyed instances go here.
+            typeof(ScreenshotManager).GetField("ScreenshotFinishedSaving", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, null);
             AppConst.isFirstOpenClient = true;
             AppConst.ServerUrl = "http://127.0.0.1:8000/";
             AppConst.ResUrl = "http://127.0.0.1:8000/";
@@ -131,7 +134,7 @@ namespace Game.Tests
                 {
                     return;
                 }
-                string path = context.Request.Url.AbsolutePath;
+                string path = context.Request.Url.AbsolutePath.Replace("//", "/");
                 byte[] body;
                 lock (requests) requests.Add(path);
                 lock (files) files.TryGetValue(path, out body);
