@@ -25,6 +25,7 @@ public class SDCardDataSetLoader : MonoBehaviour
     public void LoadDataSetByPath(string path)
     {
         int count = 0;
+        this.ModelName.Clear();
         
         XmlDocument doc = new XmlDocument();
         // No resolver, so external entities and DTDs in the file are not fetched.
