@@ -7,7 +7,6 @@ namespace UnityEngine
     public static class Time
     {
         public static float time { get; internal set; }
-        public static int frameCount { get; internal set; }
 
         public static float deltaTime
         {

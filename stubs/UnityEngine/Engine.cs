@@ -42,7 +42,6 @@ namespace UnityEngine
                 if (co.owner.isActiveAndEnabled && co.Ready()) Step(co);
             }
             Time.time += Time.deltaTime;
-            Time.frameCount++;
             foreach (Object o in doomed.ToArray()) Remove(o);
             doomed.Clear();
         }
@@ -72,7 +71,6 @@ namespace UnityEngine
             routines.Clear();
             doomed.Clear();
             Time.time = 0;
-            Time.frameCount = 0;
         }
 
         internal static void Destroy(Object obj)
