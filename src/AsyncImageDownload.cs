@@ -39,6 +39,11 @@ public class AsyncImageDownload : MonoBehaviour {
         Debug.Log("downloading new image:" + path + url.GetHashCode());
         WWW www = new WWW(url);
         yield return www;
+        // A failed download leaves the image as it is and caches nothing, so the next call tries again.
+        if (www.error != null)
+        {
+            yield break;
+        }
         Texture2D tex2d = www.texture;
         byte[] pngData = ImageConversion.EncodeToPNG(tex2d);
         // The file is always saved as PNG, whatever the source format was, so LoadLocalImage only

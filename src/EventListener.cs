@@ -84,11 +84,15 @@ public class EventListener
                 ArrayList eventarr = (ArrayList)instance.map[type];
                 // Callbacks run under the lock in registration order. Count is re-read on every
                 // pass, so a handler added during dispatch on the same thread is called in the
-                // same pass, and a removal can skip the next handler.
+                // same pass; when a removal shifts the list down, the same index is read again.
                 for (int i = 0; i < eventarr.Count; i++)
                 {
                     Callback callback = (Callback)eventarr[i];
                     callback(data);
+                    if (i >= eventarr.Count || eventarr[i] != (object)callback)
+                    {
+                        i--;
+                    }
                 }
             }
         }

@@ -36,9 +36,9 @@ public class SpriteFill : MonoBehaviour
     //开始倒计时
 	public void StartTime(float time)
     {
-        // image is set only here, so CloseTime before StartTime throws.
         image = this.gameObject.transform.GetComponent<Image>();
 		image.fillAmount = 1;
+        timer = 0;
         coldTime = time;
         isStartTimer = true;
 	}
@@ -46,6 +46,7 @@ public class SpriteFill : MonoBehaviour
     //关闭倒计时
 	public void CloseTime()
     {
+        image = this.gameObject.transform.GetComponent<Image>();
 		image.fillAmount = 0;
 		timer = 0;
         isStartTimer = false;

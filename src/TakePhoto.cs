@@ -214,6 +214,8 @@ public class TakePhoto : MonoBehaviour
         else
         {
             Debug.LogError("LoadHnad>>>www.error:" + www.error);
+            LuaFunction fuc = (LuaFunction)luafuc;
+            fuc.Call("None");
         }
 
     }

@@ -59,6 +59,9 @@ namespace Game.Tests
                 GameObject go = new GameObject("skill");
                 Image image = go.AddComponent<Image>();
                 SpriteFill fill = go.AddComponent<SpriteFill>();
+                image.fillAmount = 1;
+                fill.CloseTime();
+                Assert.Equal(0, image.fillAmount);
                 fill.StartTime(1);
                 Engine.Run(15);
                 Assert.InRange(image.fillAmount, 0.45f, 0.55f);
@@ -134,6 +137,15 @@ namespace Game.Tests
             Assert.Equal(0, EventListener.deleteEvent("NoSuchEvent", first));
             EventListener.dispatchEvent("TestEvent", 8);
             Assert.Equal(2, calls.Count);
+
+            // A handler that removes itself mid-dispatch doesn't skip the next one.
+            EventListener.Callback once = null;
+            once = data => { calls.Add("once " + data); EventListener.deleteEvent("TestEvent", once); };
+            EventListener.registerEvent("TestEvent", once);
+            EventListener.registerEvent("TestEvent", second);
+            EventListener.dispatchEvent("TestEvent", 9);
+            Assert.Equal(new[] { "once 9", "second 9" }, calls.GetRange(2, calls.Count - 2));
+            EventListener.deleteEvent("TestEvent", second);
         }
 
         [Theory]

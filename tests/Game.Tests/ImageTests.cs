@@ -17,8 +17,14 @@ namespace Game.Tests
                 Image image = new GameObject("ad").AddComponent<Image>();
                 using (Server server = new Server())
                 {
-                    server.files["/AdImage/ad.png"] = Scene.Picture(40, 30);
                     AppConst.ResUrl = server.url;
+                    download.SetAsyncImage("ad.png", image);
+                    Assert.True(Engine.RunUntil(() => server.Count("/AdImage/ad.png") == 1));
+                    Engine.RunUntil(() => false, 100); // the 404 answer's frames
+                    Assert.Null(image.sprite);
+                    Assert.Empty(Directory.GetFiles(download.path));
+
+                    server.files["/AdImage/ad.png"] = Scene.Picture(40, 30);
                     download.SetAsyncImage("ad.png", image);
                     Assert.True(Engine.RunUntil(() => image.sprite != null));
                 }
