@@ -104,9 +104,9 @@ public class CConfigLoadManager : MonoBehaviour {
             string text = www.text;
             // The response is split as version|notes|url. The notes and url are read only when an
             // update is due.
-            string[] strvesion = text.Split('|');
+            string[] strversion = text.Split('|');
 
-            string[] strs = strvesion[0].Trim().Split('.');
+            string[] strs = strversion[0].Trim().Split('.');
             // Each version is packed as a*100+b*10+c, so 1.2.3 becomes 123. The order holds only
             // while every part stays between 0 and 9. For example, 1.10.0 gives 200, the same as
             // 2.0.0.
@@ -120,7 +120,7 @@ public class CConfigLoadManager : MonoBehaviour {
                 Debuger.Log("APP要进行更新");
                 // The notes are split on both the full-width and the ASCII comma, and each piece
                 // is shown on its own line.
-                string[] strcontent = strvesion[1].Split(new char[2] { '，', ',' });
+                string[] strcontent = strversion[1].Split(new char[2] { '，', ',' });
                 string st = string.Empty;
                 foreach (string s in strcontent)
                 {
@@ -128,7 +128,7 @@ public class CConfigLoadManager : MonoBehaviour {
                 }
 
 
-                versionUrl = strvesion[2];
+                versionUrl = strversion[2];
                 m_text.text = st;
                 // isFirstOpenClient stays true here, so the next ReqLobbyConfig checks the version
                 // again.

@@ -6,7 +6,7 @@ public class DestroySelf : MonoBehaviour {
     public float time;
 
     void Start () {
-        StartCoroutine(DestoryThis());
+        StartCoroutine(DestroyThis());
 	}
 	
 	// Update is called once per frame
@@ -14,7 +14,7 @@ public class DestroySelf : MonoBehaviour {
 		
 	}
 
-    IEnumerator DestoryThis()
+    IEnumerator DestroyThis()
     {
         // time is in seconds and is read once, at Start. Changing it later does not move the
         // destroy.

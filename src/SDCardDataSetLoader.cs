@@ -46,10 +46,10 @@ public class SDCardDataSetLoader : MonoBehaviour
         }
 
         this.ImageTargetCount = count;
-        StartCoroutine(this.Test(path));
+        StartCoroutine(this.LoadDataSet(path));
     }
 
-    IEnumerator Test(string path)
+    IEnumerator LoadDataSet(string path)
     {
         // Loading is deferred to the end of the frame rather than done in the same call as the XML
         // parse.
@@ -119,13 +119,13 @@ public class SDCardDataSetLoader : MonoBehaviour
 
     private int ReturnGameID(string id)
     {
-        int tagetId = int.Parse(id);
+        int targetId = int.Parse(id);
         List<int> mediaNum = new List<int>();
 
-        while(tagetId>0)
+        while(targetId>0)
         {
-            mediaNum.Add(tagetId%10);
-            tagetId = tagetId / 10;
+            mediaNum.Add(targetId%10);
+            targetId = targetId / 10;
         }
 
         // Digits are collected least significant first, so indexes 2..5 are the thousands through
@@ -139,20 +139,20 @@ public class SDCardDataSetLoader : MonoBehaviour
 
     private int ReturnTrackID(string id)
     {
-        int tagetId = int.Parse(id);
+        int targetId = int.Parse(id);
         List<int> mediaNum = new List<int>();
 
-        while (tagetId > 0)
+        while (targetId > 0)
         {
-            mediaNum.Add(tagetId % 10);
-            tagetId = tagetId / 10;
+            mediaNum.Add(targetId % 10);
+            targetId = targetId / 10;
         }
 
         // The track number is the last two decimal digits of the name; names under two digits
         // throw.
-        int gameId = mediaNum[0] + mediaNum[1] * 10 ;
+        int trackId = mediaNum[0] + mediaNum[1] * 10 ;
 
-        return gameId;
+        return trackId;
     }
 
 }

@@ -367,7 +367,7 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
 
 
     //加载本地图片或者下载，如果本地有就本地加载，没有得下载
-    public void SetGeneralImage(string name, Image image, object luafuc)
+    public void SetGeneralImage(string name, Image image, object luaFunc)
     {
         string downloadUrl = AppConst.ResUrl + "/" + name;
 
@@ -376,16 +376,16 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
         {
             // name is passed, not downloadUrl, so the request goes to name as-is while the cache
             // key uses ResUrl + "/" + name; both must agree for a hit later.
-            StartCoroutine(DownloadGeneralImage(name, image, luafuc));
+            StartCoroutine(DownloadGeneralImage(name, image, luaFunc));
         }
         else
         {
-            StartCoroutine(LoadLocalGeneralImage(name, image, luafuc));
+            StartCoroutine(LoadLocalGeneralImage(name, image, luaFunc));
         }
     }
 
     //下载图片
-    IEnumerator DownloadGeneralImage(string url, Image image, object luafuc)
+    IEnumerator DownloadGeneralImage(string url, Image image, object luaFunc)
     {
         print("downloading new image:" + url);
         WWW www = new WWW(url);
@@ -393,7 +393,7 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
         if (www.error != null)
         {
             Debug.Log("下载图片失败：" + www.error);
-            StartCoroutine(DownloadGeneralImage(url, image, luafuc));
+            StartCoroutine(DownloadGeneralImage(url, image, luaFunc));
             //UNITY官方在iOS上有一个BUG就是，在wifi状态下请求网页上的资源有时会莫名的收到error（但是通过第三方手机切换到流量模式下，同样的请求资源就会正常了），只要反复请求资源，直到成功或appclose为止
         }
         else
@@ -406,17 +406,17 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
                 Sprite sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
                 image.sprite = sprite;
                 // The Lua callback runs only when image is non-null.
-                if (luafuc != null)
+                if (luaFunc != null)
                 {
-                    LuaFunction fuc = (LuaFunction)luafuc;
-                    fuc.Call(www.texture);
+                    LuaFunction func = (LuaFunction)luaFunc;
+                    func.Call(www.texture);
                 }
             }
         }
     }
 
     //加载本地Image
-    IEnumerator LoadLocalGeneralImage(string url, Image image, object luafuc)
+    IEnumerator LoadLocalGeneralImage(string url, Image image, object luaFunc)
     {
         string filePath = "file:///" + path + (AppConst.ResUrl + "/" + url).GetHashCode() + ".jpg";
         WWW www = new WWW(filePath);
@@ -426,10 +426,10 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
         {
             Sprite sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             image.sprite = sprite;
-            if (luafuc != null)
+            if (luaFunc != null)
             {
-                LuaFunction fuc = (LuaFunction)luafuc;
-                fuc.Call(www.texture);
+                LuaFunction func = (LuaFunction)luaFunc;
+                func.Call(www.texture);
             }
         }
     }
@@ -479,13 +479,13 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
         LuaFramework.Util.CallMethod("MainManager", "SaveTracks");
     }
     //通过网址加载图片
-    public void LoadImageByUrl(string url, Image image,object luafuc)
+    public void LoadImageByUrl(string url, Image image,object luaFunc)
     {
-        StartCoroutine(DownloadImageByUrl(url, image,luafuc));
+        StartCoroutine(DownloadImageByUrl(url, image,luaFunc));
     }
 
     //下载图片
-    IEnumerator DownloadImageByUrl(string url, Image image,object luafuc=null)
+    IEnumerator DownloadImageByUrl(string url, Image image,object luaFunc=null)
     {
         WWW www = new WWW(url);
         yield return www;
@@ -498,11 +498,11 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
             Texture2D tex = www.texture;
             Sprite sprite = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), new Vector2(0, 0));
             image.sprite = sprite;
-            if (luafuc != null)
+            if (luaFunc != null)
             {
-                LuaFunction fuc = (LuaFunction)luafuc;
+                LuaFunction func = (LuaFunction)luaFunc;
                 // Unlike the other loaders, the callback gets no texture.
-                fuc.Call();
+                func.Call();
             }
         }
     }

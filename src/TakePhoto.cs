@@ -184,56 +184,56 @@ public class TakePhoto : MonoBehaviour
     }    
 
     //根据条件返回贴图
-    public void IsExistHand(string path,object luafuc)
+    public void IsExistHand(string path,object luaFunc)
     {
         //path 是 手印/ID/sp  png手绘
         //本地文件存在,加载
         if (File.Exists(path))
         {        
-            StartCoroutine(LoadHnad(path, luafuc));
+            StartCoroutine(LoadHand(path, luaFunc));
         }
         //不存在强行恢复
         else
         {
             // Lua gets "None" when the file is missing, so the callback must accept a string.
-            LuaFunction fuc = (LuaFunction)luafuc;
-            fuc.Call("None");
+            LuaFunction func = (LuaFunction)luaFunc;
+            func.Call("None");
         }          
     }
 
-    IEnumerator LoadHnad(string imagePath,object luafuc)
+    IEnumerator LoadHand(string imagePath,object luaFunc)
     {
         string path = "file://" + imagePath;
         WWW www = new WWW(path);
         yield return www;
         if (www.error == null)
         {
-            LuaFunction fuc = (LuaFunction)luafuc;         
-            fuc.Call(www.texture);   
+            LuaFunction func = (LuaFunction)luaFunc;         
+            func.Call(www.texture);   
         }
         else
         {
-            Debug.LogError("LoadHnad>>>www.error:" + www.error);
-            LuaFunction fuc = (LuaFunction)luafuc;
-            fuc.Call("None");
+            Debug.LogError("LoadHand>>>www.error:" + www.error);
+            LuaFunction func = (LuaFunction)luaFunc;
+            func.Call("None");
         }
 
     }
 
 
     //只判断路径文件在不在
-    public void IsExistOnlyHand(string path,object luafuc)
+    public void IsExistOnlyHand(string path,object luaFunc)
     {
         // Hashing the path must match DownLoadHandTexture so both find the same file.
         string filepath = Application.persistentDataPath + "/" + path.GetHashCode() + ".png";       
         if (File.Exists(filepath))
         {
-            StartCoroutine(LoadHnad(filepath, luafuc));
+            StartCoroutine(LoadHand(filepath, luaFunc));
         }
         else
         {
-            LuaFunction fuc = (LuaFunction)luafuc;
-            fuc.Call("None");
+            LuaFunction func = (LuaFunction)luaFunc;
+            func.Call("None");
         }
     }
 
@@ -262,8 +262,8 @@ public class TakePhoto : MonoBehaviour
         {            
             // Saved as JPG bytes even when localpath ends in ".png".
             SaveTexture(downLoad.texture, localpath);
-            LuaFunction fuc = (LuaFunction)downLoadCallBack;
-            fuc.Call(Sprite.Create(downLoad.texture,new Rect(0,0,downLoad.texture.width,downLoad.texture.height),Vector2.zero));
+            LuaFunction func = (LuaFunction)downLoadCallBack;
+            func.Call(Sprite.Create(downLoad.texture,new Rect(0,0,downLoad.texture.width,downLoad.texture.height),Vector2.zero));
         }
         else
         {
