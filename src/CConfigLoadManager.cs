@@ -87,8 +87,7 @@ public class CConfigLoadManager : MonoBehaviour {
 
     IEnumerator LoadWWW()
     {
-        string name = string.Empty;
-        name = "AndroidVersion.php";
+        string name = "AndroidVersion.php";
 
         Debuger.Log(AppConst.ServerUrl + AppConst.appversion + "/" + name);
         WWW www = new WWW(AppConst.ServerUrl + name);

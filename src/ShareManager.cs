@@ -142,7 +142,6 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
 
 		fs.Close();  
 		fs.Dispose();  
-		fs = null;
 
 		int width = 540;  
 		int height = 960;  
@@ -176,18 +175,15 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
     //保存图片
     public string SaveDataTexture(Texture2D tex,string name)
     {
-        string filename=null;
-
         // Always writes into the SnailShellShots album, whatever albumName holds.
-        filename = Application.persistentDataPath + "/../../../../DCIM/SnailShellShots/" + name;
+        string filename = Application.persistentDataPath + "/../../../../DCIM/SnailShellShots/" + name;
         if (Application.isEditor)
         {
             filename = Application.dataPath + "/" + name;
         }
-        Texture2D saveImageTex = tex;
         FileStream newFs = new FileStream(filename, System.IO.FileMode.Create, System.IO.FileAccess.Write);
         // The bytes are JPG even if the given name ends in another extension.
-        byte[] bytes = saveImageTex.EncodeToJPG();
+        byte[] bytes = tex.EncodeToJPG();
         newFs.Write(bytes, 0, bytes.Length);
         newFs.Close();
         newFs.Dispose();
@@ -289,15 +285,13 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
         // The cache file name is the hash of the full URL, so it must be built the same way as in
         // SetAsyncImage with matching type; string.GetHashCode can also differ between runtimes,
         // orphaning old files.
-        string path = this.path + downloadUrl.GetHashCode() + ".png";
-        return path;
+        return path + downloadUrl.GetHashCode() + ".png";
     }
     //返回原图的真实路径
     public string GetFrameImagePath(string name)
     {
         string downloadUrl = AppConst.ResUrl + "/FrameImage/" + name;
-        string path = this.path + downloadUrl.GetHashCode() + ".png";
-        return path;
+        return path + downloadUrl.GetHashCode() + ".png";
     }
         //异步加载图片
     public void SetAsyncImage(string name, string type, Image image)
@@ -457,10 +451,8 @@ public class ShareManager : MonoBehaviour, SMSSDKHandler
             path = Application.dataPath + "/" + screenshotFilename;
         }
 
-        Texture2D saveImageTex = tex;
-
         FileStream newFs = new FileStream(path, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-        byte[] bytes = saveImageTex.EncodeToJPG();
+        byte[] bytes = tex.EncodeToJPG();
         newFs.Write(bytes, 0, bytes.Length);
         newFs.Close();
         newFs.Dispose();

@@ -24,7 +24,7 @@ public class TakePhoto : MonoBehaviour
 
 		AndroidJavaClass AJC = new AndroidJavaClass("com.unity3d.player.UnityPlayer"); 
 
-        AndroidJavaObject jo = (AndroidJavaObject)AJC.GetStatic<AndroidJavaObject>("currentActivity"); 
+        AndroidJavaObject jo = AJC.GetStatic<AndroidJavaObject>("currentActivity"); 
 
         // The Android activity must define OpenGallery; it answers through GetImagePath.
         jo.Call("OpenGallery");
@@ -35,7 +35,7 @@ public class TakePhoto : MonoBehaviour
     {
 		AndroidJavaClass AJC = new AndroidJavaClass("com.unity3d.player.UnityPlayer"); 
 
-		AndroidJavaObject jo = (AndroidJavaObject)AJC.GetStatic<AndroidJavaObject>("currentActivity"); 
+		AndroidJavaObject jo = AJC.GetStatic<AndroidJavaObject>("currentActivity"); 
 
 		jo.Call("takephoto");
     }
@@ -70,8 +70,8 @@ public class TakePhoto : MonoBehaviour
             if(m_type==0)
             { 
                 Texture2D tem1 = TextureUtility.ScaleTextureCutOut(www.texture, www.texture.width, www.texture.height);
-                // tem2 is computed but only tem1 is sent to Lua.
-                Texture2D tem2 = TextureUtility.ScaleBilinear(tem1, 160, 160);
+                // ScaleBilinear scales tem1 in place, so Lua gets it at 160x160.
+                TextureUtility.ScaleBilinear(tem1, 160, 160);
                 LuaFramework.Util.CallMethod("MainManager", "ReadPhotoSuccess", tem1);            
             }
             else if(m_type==1)
@@ -108,7 +108,7 @@ public class TakePhoto : MonoBehaviour
                 // ratio needs, and rate2 is the height needed for the current width.
                 int rate1 = 1080 * www.texture.height / 620;
                 int rate2 = 620 * www.texture.width / 1080;
-                Texture2D tem1 = new Texture2D(1, 1);
+                Texture2D tem1;
                 if (www.texture.width >= rate1 && www.texture.height >= rate2)
                 {
                     if (www.texture.width <= www.texture.height)
@@ -167,17 +167,15 @@ public class TakePhoto : MonoBehaviour
     //tex转sprite
     public Sprite TexToSprite(Texture2D tex)
     {        
-        Sprite sp = Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), Vector2.zero);
-        return sp;
+        return Sprite.Create(tex, new Rect(0, 0, tex.width, tex.height), Vector2.zero);
     }
 
 
     //保存Texture到本地  
     public void SaveTexture(Texture2D tex, string path)
     {
-        Texture2D saveImageTex = tex;
         FileStream newFs = new FileStream(path, System.IO.FileMode.Create, System.IO.FileAccess.Write);
-        byte[] bytes = saveImageTex.EncodeToJPG();
+        byte[] bytes = tex.EncodeToJPG();
         newFs.Write(bytes, 0, bytes.Length);
         newFs.Close();
         newFs.Dispose();      
